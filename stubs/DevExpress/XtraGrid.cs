@@ -51,6 +51,12 @@ namespace DevExpress.XtraGrid
             e.Cancel = edit != null && !edit.Mask.IsMatch(Convert.ToString(e.FormattedValue));
             base.OnCellValidating(e);
         }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            e.Cancel = this.IsCurrentCellInEditMode && !this.EndEdit();
+            base.OnValidating(e);
+        }
     }
 }
 
