@@ -90,9 +90,8 @@ namespace InfoCollection
         {
             (infoObj["leaderInfo"] as JArray).RemoveAll();
             // The table is serialized back to JSON and replaces the whole leaderInfo array, so
-            // rows added or deleted in the grid are saved. The cast assumes the result parses as
-            // an array.
-            infoObj["leaderInfo"] = (JArray)JToken.Parse(JsonConvert.SerializeObject(leaderInfoTab));
+            // rows added or deleted in the grid are saved.
+            infoObj["leaderInfo"] = JToken.Parse(JsonConvert.SerializeObject(leaderInfoTab));
             
         }
         private void SaveChanges()
