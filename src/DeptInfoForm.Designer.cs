@@ -47,7 +47,7 @@ namespace InfoCollection
             this.gvDeptList = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gcDept = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcDeptName = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gcTitle = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcLeader = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcOfficePhone = new DevExpress.XtraGrid.Columns.GridColumn();
             this.teOfficePhone = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
@@ -376,7 +376,7 @@ namespace InfoCollection
             this.gvDeptList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.gcDept,
             this.gcDeptName,
-            this.gridColumn1,
+            this.gcTitle,
             this.gcLeader,
             this.gcOfficePhone,
             this.gcCellPhone});
@@ -409,13 +409,13 @@ namespace InfoCollection
             this.gcDeptName.VisibleIndex = 1;
             this.gcDeptName.Width = 175;
             // 
-            // gridColumn1
+            // gcTitle
             // 
-            this.gridColumn1.Caption = "职务";
-            this.gridColumn1.FieldName = "title";
-            this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.Visible = true;
-            this.gridColumn1.VisibleIndex = 2;
+            this.gcTitle.Caption = "职务";
+            this.gcTitle.FieldName = "title";
+            this.gcTitle.Name = "gcTitle";
+            this.gcTitle.Visible = true;
+            this.gcTitle.VisibleIndex = 2;
             // 
             // gcLeader
             // 
@@ -532,6 +532,6 @@ namespace InfoCollection
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit teCellPhone;
         private DevExpress.XtraEditors.ComboBoxEdit secureQualification;
         private DevExpress.XtraEditors.ComboBoxEdit type;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gcTitle;
     }
 }
