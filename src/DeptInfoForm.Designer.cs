@@ -40,7 +40,7 @@ namespace InfoCollection
             this.bankName = new DevExpress.XtraEditors.TextEdit();
             this.label9 = new System.Windows.Forms.Label();
             this.accountName = new DevExpress.XtraEditors.TextEdit();
-            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.leaderInfo = new System.Windows.Forms.GroupBox();
             this.button2 = new System.Windows.Forms.Button();
             this.button1 = new System.Windows.Forms.Button();
             this.gcDeptList = new DevExpress.XtraGrid.GridControl();
@@ -66,7 +66,7 @@ namespace InfoCollection
             ((System.ComponentModel.ISupportInitialize)(this.account.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bankName.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.accountName.Properties)).BeginInit();
-            this.groupBox3.SuspendLayout();
+            this.leaderInfo.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gcDeptList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvDeptList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.teOfficePhone)).BeginInit();
@@ -320,18 +320,18 @@ namespace InfoCollection
             this.accountName.Size = new System.Drawing.Size(361, 20);
             this.accountName.TabIndex = 0;
             // 
-            // groupBox3
+            // leaderInfo
             // 
-            this.groupBox3.Controls.Add(this.button2);
-            this.groupBox3.Controls.Add(this.button1);
-            this.groupBox3.Controls.Add(this.gcDeptList);
-            this.groupBox3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.groupBox3.Location = new System.Drawing.Point(0, 322);
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(860, 312);
-            this.groupBox3.TabIndex = 0;
-            this.groupBox3.TabStop = false;
-            this.groupBox3.Text = "部门负责人信息";
+            this.leaderInfo.Controls.Add(this.button2);
+            this.leaderInfo.Controls.Add(this.button1);
+            this.leaderInfo.Controls.Add(this.gcDeptList);
+            this.leaderInfo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.leaderInfo.Location = new System.Drawing.Point(0, 322);
+            this.leaderInfo.Name = "leaderInfo";
+            this.leaderInfo.Size = new System.Drawing.Size(860, 312);
+            this.leaderInfo.TabIndex = 0;
+            this.leaderInfo.TabStop = false;
+            this.leaderInfo.Text = "部门负责人信息";
             // 
             // button2
             // 
@@ -465,7 +465,7 @@ namespace InfoCollection
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(860, 634);
-            this.Controls.Add(this.groupBox3);
+            this.Controls.Add(this.leaderInfo);
             this.Controls.Add(this.accountInfo);
             this.Controls.Add(this.basicInfo);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -487,7 +487,7 @@ namespace InfoCollection
             ((System.ComponentModel.ISupportInitialize)(this.account.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bankName.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.accountName.Properties)).EndInit();
-            this.groupBox3.ResumeLayout(false);
+            this.leaderInfo.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gcDeptList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvDeptList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.teOfficePhone)).EndInit();
@@ -498,7 +498,7 @@ namespace InfoCollection
 
         private System.Windows.Forms.GroupBox basicInfo;
         private System.Windows.Forms.GroupBox accountInfo;
-        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.GroupBox leaderInfo;
         private DevExpress.XtraEditors.TextEdit name;
         private System.Windows.Forms.Label label6;
         private DevExpress.XtraEditors.TextEdit confidentialAddress;
