@@ -219,7 +219,7 @@ namespace DevExpress.XtraGrid.Columns
         private string caption;
         private RepositoryItem columnEdit;
         private string fieldName;
-        private FixedStyle fix;
+        private FixedStyle fixedStyle;
         private string name;
         private OptionsColumn optionsColumn = new OptionsColumn();
         private bool visible;
@@ -251,8 +251,8 @@ namespace DevExpress.XtraGrid.Columns
 
         public FixedStyle Fixed
         {
-            get { return this.fix; }
-            set { this.fix = value; }
+            get { return this.fixedStyle; }
+            set { this.fixedStyle = value; }
         }
 
         public string Name
